@@ -82,9 +82,16 @@ public partial class preferences_default : System.Web.UI.Page
 
     static readonly string[] Defaults = { "10", "3389", "10", "30", "20", "", "", "", "6", "5", "", "30" };
 
+    DataSet store;
+
     string StorePath
     {
         get { return Server.MapPath("~/App_Data/Preferences.xml"); }
+    }
+
+    DataSet Store
+    {
+        get { return store ?? (store = LoadStore()); }
     }
 
     protected override void OnInit(EventArgs e)
@@ -101,7 +108,7 @@ public partial class preferences_default : System.Web.UI.Page
         base.OnLoad(e);
         if (IsPostBack)
             return;
-        DataRow preferences = LoadStore().Tables["Preferences"].Rows[0];
+        DataRow preferences = Store.Tables["Preferences"].Rows[0];
         foreach (TextBox field in Fields)
             field.Text = preferences[field.ID].ToString();
         BEAutoLogoutAfterClose.SelectedValue = preferences["BEAutoLogoutAfterClose"].ToString();
@@ -111,30 +118,31 @@ public partial class preferences_default : System.Web.UI.Page
 
     DataSet LoadStore()
     {
-        DataSet store = new DataSet("PreferencesStore");
+        DataSet loaded = new DataSet("PreferencesStore");
         if (File.Exists(StorePath))
         {
-            store.ReadXml(StorePath);
-            return store;
+            loaded.ReadXml(StorePath);
+            return loaded;
         }
-        DataTable preferences = store.Tables.Add("Preferences");
-        for (int i = 0; i < Fields.Length; i++)
-            preferences.Columns.Add(Fields[i].ID).DefaultValue = Defaults[i];
+        DataTable preferences = loaded.Tables.Add("Preferences");
+        TextBox[] fields = Fields;
+        for (int i = 0; i < fields.Length; i++)
+            preferences.Columns.Add(fields[i].ID).DefaultValue = Defaults[i];
         preferences.Columns.Add("BEAutoLogoutAfterClose").DefaultValue = "Yes";
         preferences.Columns.Add("GoogleSecretKey").DefaultValue = "";
         preferences.Rows.Add(preferences.NewRow());
-        DataTable urls = store.Tables.Add("BrowserExtensionURLs");
+        DataTable urls = loaded.Tables.Add("BrowserExtensionURLs");
         DataColumn settingID = urls.Columns.Add("SettingID", typeof(short));
         settingID.AutoIncrement = true;
         settingID.AutoIncrementSeed = 1;
         urls.PrimaryKey = new DataColumn[] { settingID };
         urls.Columns.Add("URL");
-        return store;
+        return loaded;
     }
 
-    void SaveStore(DataSet store)
+    void SaveStore()
     {
-        store.WriteXml(StorePath, XmlWriteMode.WriteSchema);
+        Store.WriteXml(StorePath, XmlWriteMode.WriteSchema);
     }
 
     static string NewSecret()
@@ -151,7 +159,7 @@ public partial class preferences_default : System.Web.UI.Page
 
     void RadGrid1_NeedDataSource(object sender, GridNeedDataSourceEventArgs e)
     {
-        RadGrid1.DataSource = LoadStore().Tables["BrowserExtensionURLs"];
+        RadGrid1.DataSource = Store.Tables["BrowserExtensionURLs"];
     }
 
     void AddButton_Click(object sender, EventArgs e)
@@ -162,9 +170,8 @@ public partial class preferences_default : System.Web.UI.Page
             ClientScript.RegisterStartupScript(GetType(), "NoURL", "alert('Please enter a URL.');", true);
             return;
         }
-        DataSet store = LoadStore();
-        store.Tables["BrowserExtensionURLs"].Rows.Add(null, url);
-        SaveStore(store);
+        Store.Tables["BrowserExtensionURLs"].Rows.Add(null, url);
+        SaveStore();
         URL.Text = "";
         RadGrid1.Rebind();
     }
@@ -175,11 +182,10 @@ public partial class preferences_default : System.Web.UI.Page
             return;
         GridItem row = (GridItem)((Control)sender).NamingContainer;
         object settingID = RadGrid1.MasterTableView.DataKeyValues[row.ItemIndex]["SettingID"];
-        DataSet store = LoadStore();
-        DataRow url = store.Tables["BrowserExtensionURLs"].Rows.Find(settingID);
+        DataRow url = Store.Tables["BrowserExtensionURLs"].Rows.Find(settingID);
         if (url != null)
             url.Delete();
-        SaveStore(store);
+        SaveStore();
         RadGrid1.Rebind();
     }
 
@@ -187,13 +193,12 @@ public partial class preferences_default : System.Web.UI.Page
     {
         if (!IsValid)
             return false;
-        DataSet store = LoadStore();
-        DataRow preferences = store.Tables["Preferences"].Rows[0];
+        DataRow preferences = Store.Tables["Preferences"].Rows[0];
         foreach (TextBox field in Fields)
             preferences[field.ID] = field.Text;
         preferences["BEAutoLogoutAfterClose"] = BEAutoLogoutAfterClose.SelectedValue;
         preferences["GoogleSecretKey"] = HiddenGoogleSecretKey.Text;
-        SaveStore(store);
+        SaveStore();
         return true;
     }
 
