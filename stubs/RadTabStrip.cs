@@ -47,10 +47,11 @@ namespace Telerik.Web.UI
 
         protected override void RenderContents(HtmlTextWriter writer)
         {
+            string pages = MultiPage.ClientID;
             writer.Write("<input type=\"hidden\" name=\"{0}\" value=\"{1}\" />", UniqueID, SelectedIndex);
             for (int i = 0; i < Tabs.Count; i++)
                 writer.Write("<a href=\"#\" style=\"padding: 4px 12px; font-weight: {0};\" onclick=\"return radTabSelect(this, {1}, '{2}')\">{3}</a>",
-                    i == SelectedIndex ? "bold" : "normal", i, MultiPage.ClientID, HttpUtility.HtmlEncode(Tabs[i].Text));
+                    i == SelectedIndex ? "bold" : "normal", i, pages, HttpUtility.HtmlEncode(Tabs[i].Text));
         }
 
         public bool LoadPostData(string postDataKey, NameValueCollection postCollection)
