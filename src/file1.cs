@@ -158,7 +158,8 @@ namespace ASP {
             @__ctrl = new global::System.Web.UI.LiteralControl(@"
     <script type=""text/javascript"">
         function checkPageValid() {
-            return typeof (Page_ClientValidate) != 'function' || Page_ClientValidate('');
+            // A failed check is also kept for the next submit; ValidatorCommonOnSubmit hands it back and clears it.
+            return typeof (Page_ClientValidate) != 'function' || Page_ClientValidate('') || ValidatorCommonOnSubmit();
         }
 
         function onGridMenuClicked1(sender, args) {
@@ -172,7 +173,7 @@ namespace ASP {
                     @__ctrl,
                     null,
                     ((int)(599)),
-                    ((int)(360)),
+                    ((int)(506)),
                     true};
             __parser.__PageInspector_SetTraceData(__parserStates);
             return @__ctrl;
