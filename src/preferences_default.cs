@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.IO;
 using System.Security.Cryptography;
+using System.Web;
 using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
@@ -82,6 +83,8 @@ public partial class preferences_default : System.Web.UI.Page
 
     static readonly string[] Defaults = { "10", "3389", "10", "30", "20", "", "", "", "6", "5", "", "30" };
 
+    static readonly object StoreLock = new object();
+
     DataSet store;
 
     string StorePath
@@ -92,6 +95,13 @@ public partial class preferences_default : System.Web.UI.Page
     DataSet Store
     {
         get { return store ?? (store = LoadStore()); }
+    }
+
+    // Requests are served on several threads at once; one at a time reads, changes and writes the store.
+    public override void ProcessRequest(HttpContext context)
+    {
+        lock (StoreLock)
+            base.ProcessRequest(context);
     }
 
     protected override void OnInit(EventArgs e)

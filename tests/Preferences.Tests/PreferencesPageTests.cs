@@ -54,6 +54,20 @@ public class PreferencesPageTests : IClassFixture<SiteFixture>
     }
 
     [Fact]
+    public void UrlsAddedFromSeveralTabsAtOnceAreAllKept()
+    {
+        AddUrls("first.example.com");
+        var tabs = Enumerable.Range(1, 4).Select(_ => Open()).ToArray();
+
+        var adds = tabs.Select((tab, i) => new Thread(() => tab.PostBack("AddButton", "", $"URL=tab{i}.example.com"))).ToList();
+        adds.ForEach(add => add.Start());
+        adds.ForEach(add => add.Join());
+
+        Assert.All(tabs, tab => Assert.Equal(HttpStatusCode.OK, tab.Response.StatusCode));
+        Assert.Equal(new[] { "first.example.com", "tab0.example.com", "tab1.example.com", "tab2.example.com", "tab3.example.com" }, Open().Urls.Order());
+    }
+
+    [Fact]
     public void AddingABlankUrlAsksForOneAndAddsNothing()
     {
         var page = AddUrls("   ");
