@@ -163,7 +163,7 @@ public partial class preferences_default : System.Web.UI.Page
             generator.GetBytes(random);
         char[] secret = new char[random.Length];
         for (int i = 0; i < random.Length; i++)
-            secret[i] = base32[random[i] % 32];
+            secret[i] = base32[random[i] % base32.Length];
         return new string(secret);
     }
 
